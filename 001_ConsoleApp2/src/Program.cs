@@ -1,0 +1,40 @@
+using OpenQA.Selenium;
+using OpenQA.Selenium.Chrome;
+
+namespace ConsoleApp2
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+
+            IWebDriver driver = new ChromeDriver();
+
+            driver.Navigate().GoToUrl("https://sum-page.example/");
+
+            System.Threading.Thread.Sleep(3000);
+
+            IWebElement ido1 = driver.FindElement(By.Id("x"));
+            IWebElement ido2= driver.FindElement(By.Id("y"));
+
+            ido1.Clear();
+            ido1.SendKeys("2");
+            System.Threading.Thread.Sleep(3000);
+
+            ido2.Clear();
+            ido2.SendKeys("4");
+            System.Threading.Thread.Sleep(3000);
+            
+            System.Collections.Generic.IList<IWebElement> button = driver.FindElements(By.TagName("Button"));
+            
+            // FindElements returns an empty list when the page has no button, so indexing [0] then
+            // throws instead of failing with NoSuchElementException.
+            button[0].Click();
+
+            System.Threading.Thread.Sleep(3000);
+            
+            // Quit ends the ChromeDriver process and browser.
+            driver.Quit();
+        }
+    }
+}
