@@ -10,7 +10,7 @@ namespace ConsoleApp2
 
             IWebDriver driver = new ChromeDriver();
 
-            driver.Navigate().GoToUrl("https://sum-page.example/");
+            driver.Navigate().GoToUrl(System.Environment.GetEnvironmentVariable("SUM_PAGE_URL") ?? "https://sum-page.example/");
 
             System.Threading.Thread.Sleep(3000);
 

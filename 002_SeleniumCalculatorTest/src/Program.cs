@@ -20,7 +20,7 @@ namespace SeleniumCalculatorTest
         public void TestSetUp()
         {
 
-            driver.Navigate().GoToUrl("https://webcalc.example/");
+            driver.Navigate().GoToUrl(Environment.GetEnvironmentVariable("WEBCALC_URL") ?? "https://webcalc.example/");
 
         }
 
