@@ -10,31 +10,36 @@ namespace ConsoleApp2
 
             IWebDriver driver = new ChromeDriver();
 
-            driver.Navigate().GoToUrl(System.Environment.GetEnvironmentVariable("SUM_PAGE_URL") ?? "https://sum-page.example/");
+            try
+            {
+                driver.Navigate().GoToUrl(System.Environment.GetEnvironmentVariable("SUM_PAGE_URL") ?? "https://sum-page.example/");
 
-            System.Threading.Thread.Sleep(3000);
+                System.Threading.Thread.Sleep(3000);
 
-            IWebElement ido1 = driver.FindElement(By.Id("x"));
-            IWebElement ido2= driver.FindElement(By.Id("y"));
+                IWebElement ido1 = driver.FindElement(By.Id("x"));
+                IWebElement ido2= driver.FindElement(By.Id("y"));
 
-            ido1.Clear();
-            ido1.SendKeys("2");
-            System.Threading.Thread.Sleep(3000);
+                ido1.Clear();
+                ido1.SendKeys("2");
+                System.Threading.Thread.Sleep(3000);
 
-            ido2.Clear();
-            ido2.SendKeys("4");
-            System.Threading.Thread.Sleep(3000);
+                ido2.Clear();
+                ido2.SendKeys("4");
+                System.Threading.Thread.Sleep(3000);
             
-            System.Collections.Generic.IList<IWebElement> button = driver.FindElements(By.TagName("Button"));
+                System.Collections.Generic.IList<IWebElement> button = driver.FindElements(By.TagName("Button"));
             
-            // FindElements returns an empty list when the page has no button, so indexing [0] then
-            // throws instead of failing with NoSuchElementException.
-            button[0].Click();
+                // FindElements returns an empty list when the page has no button, so indexing [0] then
+                // throws instead of failing with NoSuchElementException.
+                button[0].Click();
 
-            System.Threading.Thread.Sleep(3000);
-            
-            // Quit ends the ChromeDriver process and browser.
-            driver.Quit();
+                System.Threading.Thread.Sleep(3000);
+            }
+            finally
+            {
+                // Quit ends the ChromeDriver process and browser.
+                driver.Quit();
+            }
         }
     }
 }
