@@ -16,15 +16,15 @@ namespace ConsoleApp2
 
                 System.Threading.Thread.Sleep(3000);
 
-                IWebElement ido1 = driver.FindElement(By.Id("x"));
-                IWebElement ido2= driver.FindElement(By.Id("y"));
+                IWebElement xField = driver.FindElement(By.Id("x"));
+                IWebElement yField= driver.FindElement(By.Id("y"));
 
-                ido1.Clear();
-                ido1.SendKeys("2");
+                xField.Clear();
+                xField.SendKeys("2");
                 System.Threading.Thread.Sleep(3000);
 
-                ido2.Clear();
-                ido2.SendKeys("4");
+                yField.Clear();
+                yField.SendKeys("4");
                 System.Threading.Thread.Sleep(3000);
             
                 System.Collections.Generic.IList<IWebElement> button = driver.FindElements(By.TagName("Button"));
