@@ -27,11 +27,11 @@ namespace ConsoleApp2
                 yField.SendKeys("4");
                 System.Threading.Thread.Sleep(3000);
             
-                System.Collections.Generic.IList<IWebElement> button = driver.FindElements(By.TagName("Button"));
+                System.Collections.Generic.IList<IWebElement> buttons = driver.FindElements(By.TagName("Button"));
             
                 // FindElements returns an empty list when the page has no button, so indexing [0] then
                 // throws instead of failing with NoSuchElementException.
-                button[0].Click();
+                buttons[0].Click();
 
                 System.Threading.Thread.Sleep(3000);
             }
